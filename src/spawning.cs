@@ -18,7 +18,7 @@ public class spawning : MonoBehaviour
         
     }
 
-    void OnTrggerEnter(Collider other)
+    void OnTriggerEnter(Collider other)
     {
         
     }
