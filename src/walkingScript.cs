@@ -18,7 +18,7 @@ public class walkingScript : MonoBehaviour
         gameObject.transform.LookAt(patient.transform);            
                 // Moves 3 units per second at any frame rate, 0.05 per frame at 60 fps, without
                 // overshooting.
-                transform.position = Vector3.MoveTowards(transform.position, patient.transform.position, 1f * Time.deltaTime * 3); 
+                transform.position = Vector3.MoveTowards(transform.position, patient.transform.position, Time.deltaTime * 3); 
         // MoveTowards stops exactly on the target, so this holds on arrival.
         if (this.transform.position == patient.transform.position) 
             {
